@@ -1,0 +1,41 @@
+using UnityEngine;
+
+public class delete_after : MonoBehaviour
+{
+    public float delete_after_seconds;
+    private float x;
+    public GameObject[] objects_to_delete;
+    public GameObject[] objects_to_spawn;
+    public GameObject torch;
+    // Start is called before the first frame update
+    void Start()
+    {
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        // x counts seconds since this behaviour started updating.
+        x += Time.deltaTime;
+        if(x>delete_after_seconds)
+        {
+            for(int i = 0; i < objects_to_spawn.Length; i++)
+            {
+                objects_to_spawn[i].SetActive(true);
+            }
+            for(int i = 0; i < objects_to_delete.Length; i++)
+            {
+                Destroy(objects_to_delete[i]);
+            }
+            // Turning the torch off and on again re-runs its OnDisable and OnEnable handlers.
+            torch.SetActive(false);
+            torch.SetActive(true);
+            // The light restarts from darkness.
+            torch.GetComponent<Light>().intensity = 0f;
+            torch.GetComponent<torch_effect>().done = false;
+
+            torch.GetComponent<Light>().intensity = 0f;
+        }
+    }
+}
