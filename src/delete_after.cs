@@ -4,6 +4,7 @@ public class delete_after : MonoBehaviour
 {
     public float delete_after_seconds;
     private float x;
+    private bool done;
     public GameObject[] objects_to_delete;
     public GameObject[] objects_to_spawn;
     public GameObject torch;
@@ -18,8 +19,9 @@ public class delete_after : MonoBehaviour
     {
         // x counts seconds since this behaviour started updating.
         x += Time.deltaTime;
-        if(x>delete_after_seconds)
+        if(x>delete_after_seconds && !done)
         {
+            done = true;
             for(int i = 0; i < objects_to_spawn.Length; i++)
             {
                 objects_to_spawn[i].SetActive(true);
