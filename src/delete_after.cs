@@ -3,7 +3,7 @@ using UnityEngine;
 public class delete_after : MonoBehaviour
 {
     public float delete_after_seconds;
-    private float x;
+    private float elapsed;
     private bool done;
     public GameObject[] objects_to_delete;
     public GameObject[] objects_to_spawn;
@@ -17,9 +17,9 @@ public class delete_after : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        // x counts seconds since this behaviour started updating.
-        x += Time.deltaTime;
-        if(x>delete_after_seconds && !done)
+        // elapsed counts seconds since this behaviour started updating.
+        elapsed += Time.deltaTime;
+        if(elapsed>delete_after_seconds && !done)
         {
             done = true;
             for(int i = 0; i < objects_to_spawn.Length; i++)
